@@ -1,0 +1,20 @@
+<%@ Page Language="C#" %>
+<%@ Register TagPrefix="uc" TagName="ShopNodeTree" Src="ASCX/ShopNodeTree.ascx" %>
+<!DOCTYPE html>
+<html>
+<head>
+<meta charset="utf-8" />
+<title>管理</title>
+<script>
+function ShowMain(title, url) {
+    document.getElementById("main").src = url;
+}
+</script>
+</head>
+<body>
+<form runat="server">
+<uc:ShopNodeTree runat="server" />
+</form>
+<iframe id="main"></iframe>
+</body>
+</html>

@@ -1,0 +1,3 @@
+public class CustomerPageAction {
+    public static string customPath2 = "/Manage/";
+}
