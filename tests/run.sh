@@ -20,5 +20,7 @@ check "a parent's hidden child list holds the child's link" \
     "id='a1' class='list1'><span class='list_span'>服装</span><span class='glyphicon glyphicon-chevron-down'></span></a><ul class='tvNav tvNav_ul' style='display:none;'><li><a onclick='ShowMain(\"\",\"/Manage/I/Shop/ProductManage.aspx?NodeID=2\");'>衬衫</a></li>"
 check "a top-level leaf's link" \
     "</ul></li><li><a onclick='ShowMain(\"\",\"/Manage/I/Shop/ProductManage.aspx?NodeID=4\");'>图书</a></li>"
+check "the user guide's button and search address" \
+    '_search_Btn" />' '"/Manage/I/User/UserManage.aspx?keyWord="'
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

@@ -1,5 +1,6 @@
 <%@ Page Language="C#" %>
 <%@ Register TagPrefix="uc" TagName="ShopNodeTree" Src="ASCX/ShopNodeTree.ascx" %>
+<%@ Register TagPrefix="uc" TagName="UserGuide" Src="ASCX/UserGuide.ascx" %>
 <!DOCTYPE html>
 <html>
 <head>
@@ -14,6 +15,7 @@ function ShowMain(title, url) {
 <body>
 <form runat="server">
 <uc:ShopNodeTree runat="server" />
+<uc:UserGuide runat="server" />
 </form>
 <iframe id="main"></iframe>
 </body>
