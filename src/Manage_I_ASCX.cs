@@ -39,7 +39,7 @@ public class Manage_I_ASCX_ShopNodeTree : System.Web.UI.UserControl {
                 str2 += "<li>";
                 if (dt.Select("ParentID='" + Convert.ToInt32(rowArray[i]["NodeID"]) + "'").Length > 0) {
                     str2 += string.Format(this.hasChild, rowArray[i]["NodeID"], rowArray[i]["NodeName"]);
-                    str2 = str2 + "<ul class='tvNav tvNav_ul' style='display:none;'>" + this.GetLI(dt, Convert.ToInt32(rowArray[i]["NodeID"])) + "</ul>";
+                    str2 += "<ul class='tvNav tvNav_ul' style='display:none;'>" + this.GetLI(dt, Convert.ToInt32(rowArray[i]["NodeID"])) + "</ul>";
                 } else {
                     str2 += string.Format(this.noChild, rowArray[i]["NodeID"], rowArray[i]["NodeName"]);
                 }
